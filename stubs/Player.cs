@@ -1,0 +1,12 @@
+// Stand-in for the Unity player: one frame per key read from standard input, until Application.Quit.
+using System.Reflection;
+using Leap.Unity.VRVisualizer;
+using UnityEngine.InputSystem;
+
+var controls = new VisualizerControls();
+var update = typeof(VisualizerControls).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance);
+while (true)
+{
+    Keyboard.current.escapeKey.wasPressedThisFrame = System.Console.Read() == 27;
+    update.Invoke(controls, null);
+}
