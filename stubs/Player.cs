@@ -5,8 +5,10 @@ using UnityEngine.InputSystem;
 
 var controls = new VisualizerControls();
 var update = typeof(VisualizerControls).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance);
+var escapeKey = Keyboard.current.escapeKey;
+if (args.Length > 0) Keyboard.current = null;
 while (true)
 {
-    Keyboard.current.escapeKey.wasPressedThisFrame = System.Console.Read() == 27;
+    escapeKey.wasPressedThisFrame = System.Console.Read() == 27;
     update.Invoke(controls, null);
 }

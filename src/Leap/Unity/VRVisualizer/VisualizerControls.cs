@@ -7,7 +7,7 @@ namespace Leap.Unity.VRVisualizer
     {
         private void Update()
         {
-            if (Keyboard.current.escapeKey.wasPressedThisFrame)
+            if (Keyboard.current?.escapeKey.wasPressedThisFrame == true)
             {
                 // Application.Quit is ignored in the Editor; only a built player closes.
                 Application.Quit();
